@@ -1,0 +1,15 @@
+using System.Windows.Controls;
+using System.Windows.Markup;
+
+namespace GallaLio.BimTreeCore.UI.ParametersSelection;
+
+public partial class AddRemoveItemsControlView : UserControl, IComponentConnector
+{
+    /// <summary>
+    /// Unlike the window views, this does not call Preloader.Load.
+    /// </summary>
+    public AddRemoveItemsControlView()
+    {
+        InitializeComponent();
+    }
+}

@@ -1,0 +1,17 @@
+namespace GallaLio.Revit.ExcelReader.Utils
+{
+    internal class Argument<T>: IArgument<T>
+    {
+        private T _value;
+        public Argument(T value)
+        {
+            _value = value;
+        }
+
+        /// <summary>
+        /// Explicit implementation means Value is readable only through IArgument&lt;T&gt;
+        /// references.
+        /// </summary>
+        T IArgument<T>.Value { get => _value; }
+    }   
+}

@@ -1,0 +1,15 @@
+using GallaLio.Common.Constants;
+using GallaLio.CommonControls.Filtering.Implementations.RecursiveFilter.Models;
+using System.Windows.Controls;
+
+namespace GallaLio.CommonControls.Filtering.Implementations.RecursiveFilter.View
+{
+    public partial class FilterRuleUserControl : UserControl
+    {
+        public FilterRuleUserControl()
+        {
+            // Loads the XAML layout; named elements exist only after this call.
+            InitializeComponent();
+        }
+    }
+}
