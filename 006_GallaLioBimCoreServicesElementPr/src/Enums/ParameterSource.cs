@@ -1,0 +1,7 @@
+namespace GallaLio.BimCore.Enums
+{
+    public enum ParameterSource
+    {
+        Manual
+    }
+}

@@ -1,0 +1,5 @@
+namespace GallaLio.GeometryAnalyzer.GeometryParsers.BeamParsers.Interfaces;
+
+public interface IParsedElement
+{
+}

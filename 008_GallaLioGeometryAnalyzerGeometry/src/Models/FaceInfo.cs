@@ -1,0 +1,5 @@
+namespace GallaLio.GeometryAnalyzer.Models;
+
+public class FaceInfo
+{
+}
