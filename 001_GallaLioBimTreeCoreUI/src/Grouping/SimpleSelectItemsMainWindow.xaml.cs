@@ -17,6 +17,7 @@ public partial class SimpleSelectItemsMainWindow : Window, IComponentConnector
 
     private void MainView_Loaded(object sender, RoutedEventArgs e)
     {
+        ((ViewModelBase)DataContext).Close += CloseView;
         ((ViewModelBase)DataContext).ViewLoaded();
 
         // Detached after the first run so ViewLoaded is called once, even if Loaded is raised

@@ -18,6 +18,7 @@ public partial class SelectParametersMainView : Window, IComponentConnector
 
     private void MainView_Loaded(object sender, RoutedEventArgs e)
     {
+        ((ViewModelBase)DataContext).Close += CloseView;
         ((ViewModelBase)DataContext).ViewLoaded();
 
         // Unsubscribed so ViewLoaded runs only once if Loaded is raised again.

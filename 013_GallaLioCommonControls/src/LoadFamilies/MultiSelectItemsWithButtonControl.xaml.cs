@@ -1,6 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using GallaLio.Common.Constants;
 
 namespace GallaLio.CommonControls.LoadFamilies
 {

@@ -1,5 +1,3 @@
-using GallaLio.Common.Constants;
-using GallaLio.CommonControls.Filtering.Implementations.RecursiveFilter.Models;
 using System.Windows.Controls;
 
 namespace GallaLio.CommonControls.Filtering.Implementations.RecursiveFilter.View

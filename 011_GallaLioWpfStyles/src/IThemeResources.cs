@@ -1,0 +1,6 @@
+namespace GallaLio.Wpf.Styles
+{
+    public interface IThemeResources
+    {
+    }
+}

@@ -1,0 +1,8 @@
+namespace GallaLio.Wpf.Styles
+{
+    public enum ThemeType
+    {
+        Light,
+        Dark
+    }
+}

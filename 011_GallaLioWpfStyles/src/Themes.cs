@@ -1,0 +1,14 @@
+namespace GallaLio.Wpf.Styles
+{
+    public class CommonTheme : IThemeResources
+    {
+    }
+
+    public class LightTheme : IThemeResources
+    {
+    }
+
+    public class DarkTheme : IThemeResources
+    {
+    }
+}
