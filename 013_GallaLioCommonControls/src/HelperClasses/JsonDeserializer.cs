@@ -34,25 +34,23 @@ namespace GallaLio.CommonControls.HelperClasses
         /// </summary>
         public static List<T> DeserializeJsonFromPathList(string path)
         {
-            string hdCsDeserialized = File.ReadAllText(path);
+            string jsonData = File.ReadAllText(path);
 
-            return JsonConvert.DeserializeObject<List<T>>(hdCsDeserialized);
+            return JsonConvert.DeserializeObject<List<T>>(jsonData);
         }
 
         public static T DeserializeJsonFromPath(string path)
         {
-            string hdCsDeserialized = File.ReadAllText(path);
+            string jsonData = File.ReadAllText(path);
 
-            return JsonConvert.DeserializeObject<T>(hdCsDeserialized);
+            return JsonConvert.DeserializeObject<T>(jsonData);
         }
 
         public static T DeserializeJson(string json)
         {
             try
             {
-                var tmpDeserializeJson = JsonConvert.DeserializeObject<T>(json);
-
-                return tmpDeserializeJson;
+                return JsonConvert.DeserializeObject<T>(json);
             }
             catch
             {
@@ -61,13 +59,11 @@ namespace GallaLio.CommonControls.HelperClasses
             }
         }
 
-        public static string Serialize(object json)
+        public static string Serialize(object value)
         {
             try
             {
-                var tmpSerializeJson = JsonConvert.SerializeObject(json);
-
-                return tmpSerializeJson;
+                return JsonConvert.SerializeObject(value);
             }
             catch (Exception)
             {
