@@ -4,10 +4,10 @@ namespace GallaLio.Revit.Extentions.Common.Controls
 {
   public class ListViewItemSorterForDefaultIndexes : IComparer<ListViewFieldsOrderListClass>
   {
-    public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+    public int Compare(ListViewFieldsOrderListClass item1, ListViewFieldsOrderListClass item2)
     {
       // Ascending by default index alone; ties compare equal, null entries throw.
-      return index1.defaultIndex.CompareTo(index2.defaultIndex);
+      return item1.defaultIndex.CompareTo(item2.defaultIndex);
     }
   }
 }
