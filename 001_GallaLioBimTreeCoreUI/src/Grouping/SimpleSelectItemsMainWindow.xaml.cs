@@ -27,7 +27,7 @@ public partial class SimpleSelectItemsMainWindow : Window, IComponentConnector
 
     private void ViewClosing(object sender, CancelEventArgs e)
     {
-        var vm = ((ViewModelBase)DataContext);
+        var vm = (ViewModelBase)DataContext;
         if (!vm.CanClose(null))
         {
             e.Cancel = true;
